@@ -44,13 +44,14 @@ namespace Peldevio.ApplicationFramework.Generated.Tests
         public void SwitchingTheLanguageAppliesItAndLeavesTheDatabaseAsItWas() {
             var before = CultureInfo.CurrentUICulture;
             var tags = new LanguageCountingTags();
-            var registered = tags.LightweightTags.Cast<object>().Concat(tags.GlobalDataItems).Concat(tags.PollGroups).ToList();
+            object[] Registered() => tags.LightweightTags.Cast<object>().Concat(tags.GlobalDataItems).Concat(tags.PollGroups).ToArray();
+            var registered = Registered();
             try {
                 tags.ChangeLanguage(new CultureInfo("de-DE"));
 
                 Assert.Equal(1, tags.LanguagesApplied);
                 Assert.Equal("de-DE", CultureInfo.CurrentUICulture.Name);
-                Assert.Equal(registered, tags.LightweightTags.Cast<object>().Concat(tags.GlobalDataItems).Concat(tags.PollGroups));
+                Assert.Equal(registered, Registered());
             }
             finally {
                 CultureInfo.CurrentUICulture = before;
